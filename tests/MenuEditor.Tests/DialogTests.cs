@@ -2,12 +2,13 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Editors;
+using Forms;
 using Images;
 using Licensing;
 using Options;
 using TORBENIX.Projects.DiskMenus;
 using Xunit;
-using static MenuEditor.Tests.Forms;
+using static MenuEditor.Tests.FormAccess;
 
 namespace MenuEditor.Tests
 {
@@ -17,7 +18,7 @@ namespace MenuEditor.Tests
         public void TextOptionsReachTheElementOnOkAndNotOnCancel()
         {
             var element = new TextElement { Text = "Play" };
-            var form = new global::Forms.OptionsForm(element);
+            var form = new OptionsForm(element);
             Field<TextBox>(form, "textBox1").Text = "Stop";
             Field<CheckBox>(form, "checkBox1").Checked = true;
             Field<ComboBox>(form, "comboBox1").SelectedItem = StringAlignment.Far;

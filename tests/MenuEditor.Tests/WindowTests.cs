@@ -5,7 +5,7 @@ using Editor;
 using Images;
 using TORBENIX.Projects.DiskMenus;
 using Xunit;
-using static MenuEditor.Tests.Forms;
+using static MenuEditor.Tests.FormAccess;
 
 namespace MenuEditor.Tests
 {

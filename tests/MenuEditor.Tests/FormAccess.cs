@@ -11,7 +11,7 @@ namespace MenuEditor.Tests
     /// <summary>
     /// Reaches the controls that a form declares, and clicks them as a user would.
     /// </summary>
-    internal static class Forms
+    internal static class FormAccess
     {
         public static T Field<T>(object owner, string name)
         {
