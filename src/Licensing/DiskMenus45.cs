@@ -675,7 +675,7 @@ namespace Editors {
 				return;
 			}
 			icon.Bounds = bounds;
-			icon.FileName = textBox1.Text;
+			if (textBox1.Text != icon.FileName) icon.FileName = textBox1.Text;
 			icon.AspectRatio = (Collections.AspectRatio)comboBox1.SelectedItem;
 			icon.ScaleMode = radioButton3.Checked ? Options.ScaleMode.FillBounds : radioButton2.Checked ? Options.ScaleMode.FitAll : Options.ScaleMode.Stretch;
 			if (!menu.Elements.Contains(icon)) menu.Elements.Add(icon);
