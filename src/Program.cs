@@ -11,7 +11,7 @@ namespace Editor
         [STAThread]
         private static void Main()
         {
-            Application.Run(new MainForm2());
+            Application.Run(new MainForm());
         }
     }
 }

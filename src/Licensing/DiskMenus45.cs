@@ -234,7 +234,7 @@ namespace Editors {
 			};
 			pictureBox1.Paint += (sender, e) => {
 				shape.Bounds = System.Drawing.Rectangle.Inflate(pictureBox1.ClientRectangle, -20, -20);
-				Editor.MainForm2.DrawElement(e.Graphics, shape);
+				Editor.MainForm.DrawElement(e.Graphics, shape);
 			};
 			button1.Click += (sender, e) => {
 				element.Type = shape.Type;
@@ -433,13 +433,13 @@ namespace TORBENIX.Projects.DiskMenus {
 	}
 }
 namespace Editor {
-	public class MainForm2 : System.Windows.Forms.Form {
+	public class MainForm : System.Windows.Forms.Form {
 		private System.ComponentModel.IContainer components;
-		protected static MainForm2 Instance;
+		protected static MainForm Instance;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing) { }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public MainForm2() {
+		public MainForm() {
 			Instance = this;
 			InitializeComponent();
 		}
@@ -551,7 +551,7 @@ namespace Editor {
 						new System.Xml.Serialization.XmlSerializer(typeof(TORBENIX.Projects.DiskMenus.DiskMenu)).Serialize(stream, menu);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		static MainForm2() { }
+		static MainForm() { }
 	}
 }
 namespace Editors {
@@ -599,7 +599,7 @@ namespace Editors {
 		private System.Windows.Forms.Button button5;
 		private System.Windows.Forms.TextBox textBox6;
 		private System.Windows.Forms.TextBox textBox7;
-		public Editor.MainForm2 Editor;
+		public Editor.MainForm Editor;
 		private TORBENIX.Projects.DiskMenus.DiskMenu menu;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing) { }

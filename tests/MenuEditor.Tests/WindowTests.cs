@@ -38,7 +38,7 @@ namespace MenuEditor.Tests
         [Fact]
         public void InsertingAndDraggingAShapeChangesTheMenu()
         {
-            var window = new MainForm2();
+            var window = new MainForm();
             var insert = (ToolStripMenuItem)window.MainMenuStrip.Items[1];
             CancellingDialogs(() => insert.DropDownItems[1].PerformClick());
             var shape = Assert.IsType<ShapeElement>(Assert.Single(Field<DiskMenu>(window, "menu").Elements));
