@@ -961,10 +961,10 @@ namespace Constants {
 namespace Visualizer.Properties {
 	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
 	[System.Diagnostics.DebuggerNonUserCode]
-	internal class Resources2 {
+	internal class Resources {
 		private static System.Resources.ResourceManager resourceMan;
 		private static System.Globalization.CultureInfo resourceCulture;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal Resources2() { }
+		internal Resources() { }
 	}
 }
