@@ -501,8 +501,8 @@ namespace Editor {
 			surface.Invalidate();
 		}
 		private void Draw(System.Drawing.Graphics graphics) {
-			foreach (TORBENIX.Projects.DiskMenus.Element element in menu.Elements) DrawElement(graphics, element);
 			Images.ImageButtonElement icon = selected as Images.ImageButtonElement;
+			foreach (TORBENIX.Projects.DiskMenus.Element element in menu.Elements) if (element != icon) DrawElement(graphics, element);
 			if (icon != null) new global::Controls.BitmapRenderer { Element = icon }.Draw(graphics, icon.Image);
 			else if (selected != null) new global::Controls.BasicRenderer { Element = selected }.Draw(graphics);
 		}
